@@ -1346,7 +1346,7 @@ namespace amplanmntacplan_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1359,7 +1359,7 @@ namespace amplanmntacplan_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1450,7 +1450,7 @@ namespace amplanmntacplan_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1463,7 +1463,7 @@ namespace amplanmntacplan_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("amplanmntacplnaddtsk : " + "PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}

@@ -1523,7 +1523,7 @@ namespace amplanmntacplan_
         #region PreProcess2_After_ExecuteService
         /// <summary>
         /// This hook runs after the service call within PreProcess2. Its catch records the message
-        /// under PreProcess1() with code ILBO0011.
+        /// under PreProcess2() with code ILBO0012, as the other PreProcess2 hooks do.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1533,7 +1533,7 @@ namespace amplanmntacplan_
             }
             catch (Exception exx)
             {
-                FillMessageObject("amplanmntacplnrelpck : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("amplanmntacplnrelpck : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1546,7 +1546,7 @@ namespace amplanmntacplan_
             }
             catch (Exception exx)
             {
-                FillMessageObject("amplanmntacplnrelpck : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("amplanmntacplnrelpck : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1647,7 +1647,7 @@ namespace amplanmntacplan_
         #region PreProcess3_After_ExecuteService
         /// <summary>
         /// This hook runs after the service call within PreProcess3. Its catch records the message
-        /// under PreProcess1() with code ILBO0011.
+        /// under PreProcess3() with code ILBO0013, as the other PreProcess3 hooks do.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1657,7 +1657,7 @@ namespace amplanmntacplan_
             }
             catch (Exception exx)
             {
-                FillMessageObject("amplanmntacplnrelpck : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("amplanmntacplnrelpck : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1670,7 +1670,7 @@ namespace amplanmntacplan_
             }
             catch (Exception exx)
             {
-                FillMessageObject("amplanmntacplnrelpck : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("amplanmntacplnrelpck : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
