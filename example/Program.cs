@@ -1,6 +1,6 @@
-// The start: does the host's part for the screen call-outs. It opens a request with an in-process
-// session that holds the host's session manager, then runs one screen cycle on the call-out of
-// each screen named on the command line, as the host creates it from the screen's name.
+// Example host: does the host's part for the screen call-outs. It opens a request with an
+// in-process session that holds the host's session manager, then runs one screen cycle on the
+// call-out of each screen named on the command line, as the host creates it from the screen's name.
 using System;
 using System.Collections.Generic;
 using System.IO;

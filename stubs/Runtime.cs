@@ -1,6 +1,7 @@
 // Stand-in for the screen framework's runtime, the host that loads the screen call-outs: no
 // registry serves it. Written from the call-outs' own use of it; the three interfaces that the
-// call-outs implement declare only the members that the start (example/) calls through them.
+// call-outs implement declare only the members that the example host (example/) calls through
+// them.
 using System.Collections.Generic;
 using System.Xml;
 

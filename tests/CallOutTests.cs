@@ -10,7 +10,8 @@ using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
-// One test a job, each over both call-outs, called as they are through dynamic.
+// One test for each part of the call-outs' behaviour, each over both call-outs, called as they are
+// through dynamic.
 public class CallOutTests
 {
     // Each call-out with both kinds of context items: the collection's type decides which overload
